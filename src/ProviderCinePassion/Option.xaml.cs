@@ -20,7 +20,7 @@ namespace ProviderCinePassion
             this.configurationAddIn = configurationAddIn; 
 
             InitializeComponent();
-            this.comboBoxTraceLevel.ItemsSource = Enum.GetNames(typeof(TracerLevel)).ToList<string>();
+            this.comboBoxTraceLevel.ItemsSource = Enum.GetNames(typeof(TracerLevel)).ToList();
 
             if(this.configurationAddIn != null)
             {
